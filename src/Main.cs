@@ -137,11 +137,12 @@ namespace IdManager
         }
 
         /// <summary>
-        /// The text is appended to whatever the box already holds, so pressing Create again adds a
-        /// second copy of the script.
+        /// The box is cleared first, so pressing Create again leaves just the script for the
+        /// current fields.
         /// </summary>
         private void CreateScript(object sender, EventArgs e)
         {
+            oScriptOutput.Clear();
             oScriptOutput.AppendText("# Replace STS Certificate");
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("$pfxPath = " + '"' + EscapeScriptValue(iPFXCertificate.Text) + '"' + ";");
@@ -166,6 +167,7 @@ namespace IdManager
             oScriptOutput.AppendText("Import-Module Microsoft.Online.SharePoint.PowerShell -force");
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("Enable-PSRemoting");
+            oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("New-PSSession");
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("$Credentials = Get-Credential");
@@ -196,9 +198,9 @@ namespace IdManager
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("$cer = New-Object System.Security.Cryptography.X509Certificates.X509Certificate2 $pfxPath, $pfxPass, 20"); 
             oScriptOutput.AppendText(Environment.NewLine);
-            oScriptOutput.AppendText("$cer.Import($cerCertificate)");
+            oScriptOutput.AppendText("$cer.Import($cerPath)");
             oScriptOutput.AppendText(Environment.NewLine);
-            oScriptOutput.AppendText("$binCert = $cerCertificate.GetRawCertData()");
+            oScriptOutput.AppendText("$binCert = $cer.GetRawCertData()");
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("$credValue = [System.Convert]::ToBase64String($binCert)");
             oScriptOutput.AppendText(Environment.NewLine);
@@ -244,12 +246,12 @@ namespace IdManager
 
         private void CopyScript(object sender, EventArgs e)
         {
-            // Copy runs only when nothing is selected. The status text is set either way.
+            // With nothing selected, the whole script is copied.
             if (oScriptOutput.SelectionLength == 0)
             {
                 oScriptOutput.SelectAll();
-                oScriptOutput.Copy();
             }
+            oScriptOutput.Copy();
             lstatusStrip.Text = "Copied to Clipboard";
         }
 
