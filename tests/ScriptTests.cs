@@ -62,5 +62,15 @@ namespace IdManager.Tests
             Press.Button(main, "bCopyScriptOutput");
             Assert.Equal(script.Text.Substring(2, 7), Clipboard.GetText());
         }
+
+        [Fact]
+        public void SaveWritesTheScriptAndHidesSave()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ps1");
+            Press.FileDialog(file);
+            Press.Menu(main, "mFile", "mSave").PerformClick();
+            Assert.Equal(script.Text, File.ReadAllText(file));
+            Assert.False(Press.Menu(main, "mFile", "mSave").Available);
+        }
     }
 }
