@@ -51,7 +51,7 @@ namespace IdManager.Tests
                 });
                 Press.Menu(main, "mHelp", "mAbout").PerformClick();
                 Assert.Contains("Id Management Configuration Tool", message);
-                Assert.Contains("Version " + Application.ProductVersion, message);
+                Assert.Contains("Version " + typeof(Main).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion, message);
             }
         }
 
