@@ -110,7 +110,8 @@ namespace Microsoft.SharePoint.Administration
         public static SPWebApplication Lookup(Uri uri)
         {
             SPFarm farm = SPFarm.Local;
-            return farm == null ? null : farm.Services.GetValue<SPWebService>(string.Empty).WebApplications.Find(w => w.root == Root(uri));
+            Uri root = Root(uri);
+            return farm == null ? null : farm.Services.GetValue<SPWebService>(string.Empty).WebApplications.Find(w => w.root == root);
         }
 
         internal static Uri Root(Uri uri)
