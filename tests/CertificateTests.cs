@@ -10,6 +10,14 @@ namespace IdManager.Tests
         private static readonly string Pfx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sts.pfx");
         private const string Password = "pa$$`\"word";
 
+        /// <summary>
+        /// Each test starts in a new empty current folder, where ".CER" writes STS_Base64.cer.
+        /// </summary>
+        public CertificateTests()
+        {
+            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
+        }
+
         [Fact]
         public void BrowsePutsTheChosenPfxPathInTheBox()
         {
@@ -25,7 +33,6 @@ namespace IdManager.Tests
         [Fact]
         public void CerHoldsThePublicCertificateInBase64()
         {
-            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
             using (Main main = new Main())
             {
                 main.Controls.Find("iPFXCertificate", true)[0].Text = Pfx;
@@ -41,7 +48,6 @@ namespace IdManager.Tests
         [Fact]
         public void WrongPasswordThrowsAndWritesNoFile()
         {
-            Directory.SetCurrentDirectory(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName);
             using (Main main = new Main())
             {
                 main.Controls.Find("iPFXCertificate", true)[0].Text = Pfx;
