@@ -46,13 +46,14 @@ namespace IdManager
             pBar1.Step = 10;
             SPFarm farm = SPFarm.Local;
             SPWebService spWebService = farm.Services.GetValue<SPWebService>(string.Empty);
+            cWebApplication.Items.Clear();
             foreach (SPWebApplication webApplication in spWebService.WebApplications)
             {
                 // The combo holds absolute Default-zone URIs, because GetSites parses the selected
                 // one back with new Uri and SPWebApplication.Lookup.
                 cWebApplication.Items.Add(webApplication.GetResponseUri(SPUrlZone.Default).AbsoluteUri);
-                // These run once per item. With no web applications, the style and selection are
-                // left as they were.
+                // These run once per item. With no web applications, the style is left as it was
+                // and nothing is selected.
                 cWebApplication.DropDownStyle = ComboBoxStyle.DropDownList;
                 cWebApplication.SelectedIndex = 0;
                 pBar1.PerformStep();
@@ -76,6 +77,7 @@ namespace IdManager
             // GetWebApps must have filled and selected an item first. Otherwise SelectedItem is
             // null and ToString throws.
             SPWebApplication webApplication = SPWebApplication.Lookup(new Uri(cWebApplication.SelectedItem.ToString()));
+            cSiteCollections.Items.Clear();
             foreach (Microsoft.SharePoint.SPSite siteCollection in webApplication.Sites)
             {
                 cSiteCollections.Items.Add(siteCollection.Url.ToString());

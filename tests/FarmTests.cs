@@ -20,6 +20,8 @@ namespace IdManager.Tests
         {
             using (Main main = new Main())
             {
+                // Pressed twice, the list holds each web application once.
+                Press.Button(main, "bGetWebApps");
                 Press.Button(main, "bGetWebApps");
                 ComboBox webApplications = (ComboBox)main.Controls.Find("cWebApplication", true)[0];
                 Assert.Equal(new object[] { "https://portal.test/", "http://team.test:81/" }, webApplications.Items.Cast<object>());
@@ -34,6 +36,8 @@ namespace IdManager.Tests
             using (Main main = new Main())
             {
                 Press.Button(main, "bGetWebApps");
+                // The first web application's sites give way to those of the one selected next.
+                Press.Button(main, "bGetSites");
                 ((ComboBox)main.Controls.Find("cWebApplication", true)[0]).SelectedIndex = 1;
                 Press.Button(main, "bGetSites");
                 ComboBox sites = (ComboBox)main.Controls.Find("cSiteCollections", true)[0];
