@@ -239,7 +239,7 @@ namespace IdManager
             this.bNext3.TabIndex = 4;
             this.bNext3.Text = "Next >";
             this.bNext3.UseVisualStyleBackColor = true;
-            this.bNext3.Click += new System.EventHandler(this.ButtonNext4);
+            this.bNext3.Click += new System.EventHandler(this.ButtonNext3);
             // 
             // pBar2
             // 
@@ -339,7 +339,7 @@ namespace IdManager
             this.bNext4.TabIndex = 3;
             this.bNext4.Text = "Next >";
             this.bNext4.UseVisualStyleBackColor = true;
-            this.bNext4.Click += new System.EventHandler(this.ButtonNext3);
+            this.bNext4.Click += new System.EventHandler(this.ButtonNext4);
             // 
             // bGetPFXCertificate
             // 

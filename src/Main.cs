@@ -88,11 +88,7 @@ namespace IdManager
             lstatusStrip.Text = "Retrieved Site Collection List";
         }
 
-        /// <summary>
-        /// This handler is wired to bNext3 in the designer, and ButtonNext3 to bNext4. Every Next
-        /// handler does the same step, so the swap has no effect.
-        /// </summary>
-        private void ButtonNext4(object sender, EventArgs e)
+        private void ButtonNext3(object sender, EventArgs e)
         {
             pControl.SelectedIndex = (pControl.SelectedIndex + 1) % pControl.TabCount;
         }
@@ -124,7 +120,7 @@ namespace IdManager
             lstatusStrip.Text = "Base64 Encoded Certificate Created";
         }
 
-        private void ButtonNext3(object sender, EventArgs e)
+        private void ButtonNext4(object sender, EventArgs e)
         {
             pControl.SelectedIndex = (pControl.SelectedIndex + 1) % pControl.TabCount;
         }
