@@ -80,7 +80,7 @@ namespace IdManager
             cSiteCollections.Items.Clear();
             foreach (Microsoft.SharePoint.SPSite siteCollection in webApplication.Sites)
             {
-                cSiteCollections.Items.Add(siteCollection.Url.ToString());
+                cSiteCollections.Items.Add(siteCollection.Url);
                 cSiteCollections.DropDownStyle = ComboBoxStyle.DropDownList;
                 cSiteCollections.SelectedIndex = 0;
                 pBar2.PerformStep();
@@ -100,8 +100,7 @@ namespace IdManager
             ofd.FilterIndex = 1;
             if (ofd.ShowDialog() == DialogResult.OK)
             {
-                string sFileName = ofd.FileName;
-                iPFXCertificate.Text = sFileName.ToString();
+                iPFXCertificate.Text = ofd.FileName;
             }
         }
 
@@ -110,7 +109,7 @@ namespace IdManager
             string filePath = iPFXCertificate.Text;
             // The PFX password from the form opens the file. A wrong password or path throws here,
             // before any file is written.
-            X509Certificate pfxCert = new X509Certificate(filePath, iPFXCertificatePassword.Text.ToString());
+            X509Certificate pfxCert = new X509Certificate(filePath, iPFXCertificatePassword.Text);
             // The .cer file goes to the process's current directory. CreateScript builds $cerPath
             // from the same call, so both must resolve to the same folder.
             var path = Directory.GetCurrentDirectory();
@@ -145,7 +144,7 @@ namespace IdManager
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("$pfxPath = " + '"' + EscapeScriptValue(iPFXCertificate.Text) + '"' + ";");
             oScriptOutput.AppendText(Environment.NewLine);
-            oScriptOutput.AppendText("$pfxPass = " + '"' + EscapeScriptValue(iPFXCertificatePassword.Text.ToString()) + '"' + ";");
+            oScriptOutput.AppendText("$pfxPass = " + '"' + EscapeScriptValue(iPFXCertificatePassword.Text) + '"' + ";");
             oScriptOutput.AppendText(Environment.NewLine);
             oScriptOutput.AppendText("$stsCertificate = New-Object System.Security.Cryptography.X509Certificates.X509Certificate2 $pfxPath, $pfxPass, 20");
             oScriptOutput.AppendText(Environment.NewLine);
@@ -260,7 +259,7 @@ namespace IdManager
 
         private void AboutMenu(object sender, EventArgs e)
         {
-            MessageBox.Show(this, "Id Management Configuration Tool\nVersion " + Application.ProductVersion.ToString() + "\nCopyright © 2014 " + Application.CompanyName.ToString() + ".\nAll Rights Reserved.\n\nMicrosoft .NET Framework " + Environment.Version.ToString(), "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(this, "Id Management Configuration Tool\nVersion " + Application.ProductVersion + "\nCopyright © 2014 " + Application.CompanyName + ".\nAll Rights Reserved.\n\nMicrosoft .NET Framework " + Environment.Version, "About", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void SaveMenu(object sender, EventArgs e)
